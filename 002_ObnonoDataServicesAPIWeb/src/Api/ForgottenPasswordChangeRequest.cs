@@ -1,0 +1,142 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+using System.Threading;
+using Obnono.DataServices.API.DTO;
+
+namespace Obnono.DataServices.API.Web.Api {
+    [Serializable]
+    [DebuggerStepThrough]
+    [GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContract(Name="ForgottenPasswordChangeRequest", Namespace="http://schemas.datacontract.org/2004/07/Obnono.DataServices.Security.DTO")]
+    internal class ForgottenPasswordChangeRequest : object, IExtensibleDataObject, INotifyPropertyChanged {
+        
+        [NonSerialized]
+        private ExtensionDataObject extensionDataField;
+        
+        [OptionalField]
+        private string ApiKeyField;
+        
+        [OptionalField]
+        private string EmailAddressField;
+        
+        [OptionalField]
+        private string NewPasswordField;
+        
+        [OptionalField]
+        private string ResetTokenField;
+        
+        [OptionalField]
+        private string UserNameField;
+        
+        private PropertyChangedEventHandler PropertyChangedEvent;
+        
+        [Browsable(false)]
+        public ExtensionDataObject ExtensionData {
+            get {
+                return extensionDataField;
+            }
+            set {
+                extensionDataField = value;
+            }
+        }
+        
+        [DataMember]
+        internal string ApiKey {
+            get {
+                return ApiKeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(ApiKeyField, value) != true)) {
+                    ApiKeyField = value;
+                    RaisePropertyChanged("ApiKey");
+                }
+            }
+        }
+        
+        [DataMember]
+        internal string EmailAddress {
+            get {
+                return EmailAddressField;
+            }
+            set {
+                if ((object.ReferenceEquals(EmailAddressField, value) != true)) {
+                    EmailAddressField = value;
+                    RaisePropertyChanged("EmailAddress");
+                }
+            }
+        }
+        
+        [DataMember]
+        internal string NewPassword {
+            get {
+                return NewPasswordField;
+            }
+            set {
+                if ((object.ReferenceEquals(NewPasswordField, value) != true)) {
+                    NewPasswordField = value;
+                    RaisePropertyChanged("NewPassword");
+                }
+            }
+        }
+        
+        [DataMember]
+        internal string ResetToken {
+            get {
+                return ResetTokenField;
+            }
+            set {
+                if ((object.ReferenceEquals(ResetTokenField, value) != true)) {
+                    ResetTokenField = value;
+                    RaisePropertyChanged("ResetToken");
+                }
+            }
+        }
+        
+        [DataMember]
+        internal string UserName {
+            get {
+                return UserNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(UserNameField, value) != true)) {
+                    UserNameField = value;
+                    RaisePropertyChanged("UserName");
+                }
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged {
+            add {
+                PropertyChangedEventHandler PropertyChangedEventCopy = PropertyChangedEvent;
+                PropertyChangedEventHandler PropertyChangedEventCopy2;
+                do {
+                    PropertyChangedEventCopy2 = PropertyChangedEventCopy;
+                    PropertyChangedEventHandler PropertyChangedEventCopy3 = ((PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEventCopy2, value)));
+                    PropertyChangedEventCopy = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, PropertyChangedEventCopy3, PropertyChangedEventCopy2);
+                }
+                    while ((PropertyChangedEventCopy != PropertyChangedEventCopy2));
+            }
+            remove {
+                PropertyChangedEventHandler PropertyChangedEventCopy = PropertyChangedEvent;
+                PropertyChangedEventHandler PropertyChangedEventCopy2;
+                do {
+                    PropertyChangedEventCopy2 = PropertyChangedEventCopy;
+                    PropertyChangedEventHandler PropertyChangedEventCopy3 = ((PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEventCopy2, value)));
+                    PropertyChangedEventCopy = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, PropertyChangedEventCopy3, PropertyChangedEventCopy2);
+                }
+                    while ((PropertyChangedEventCopy != PropertyChangedEventCopy2));
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged;
+            propertyChanged = this.PropertyChangedEvent;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
