@@ -188,8 +188,8 @@ namespace Obnono.DataServices.API.Web.Schema
 				throw new InvalidOperationException();
 			}
 
-			// A column is included if any of its Table attributes has this exact name. None of the
-			// enums here carry Table attributes, so they would return an empty array.
+			// A column is included if any of its Table attributes has this exact name. Enums whose
+			// members carry no Table attributes return an empty array.
 			return Enum.GetValues(typeof(T))
 						.Cast<Enum>()
 						.Where(column => column.TableName().Contains(tableName))

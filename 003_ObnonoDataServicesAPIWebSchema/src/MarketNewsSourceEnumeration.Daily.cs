@@ -36,6 +36,11 @@ namespace Obnono.DataServices.API.Web.Schema
         Reuters,
 
         [EnumValue("[TNewsSourceId.nsrcNsx]")]
-        Nsx
+        Nsx,
+
+        /// <summary>
+        /// No news source; it has no EnumValue.
+        /// </summary>
+        None
     }
 }

@@ -1,7 +1,6 @@
 namespace Obnono.DataServices.API.Web.Schema.OrderManagement
 {
     using System.ComponentModel;
-    using DataBaseQuery;
 
     /// <summary>
     /// The selectable columns for an order.

@@ -1,7 +1,6 @@
 namespace Obnono.DataServices.API.Web.Schema.Portfolio
 {
     using System.ComponentModel;
-    using DataBaseQuery;
 
     /// <summary>
     /// Specifies the columns that are return when querying  a holding.
