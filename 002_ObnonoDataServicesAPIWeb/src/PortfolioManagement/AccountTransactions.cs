@@ -20,7 +20,13 @@ namespace Obnono.DataServices.API.Web.PortfolioManagement {
             var message = CreateMessageFor("TradingAccountHoldings");
             
             var dataString = new System.Text.StringBuilder("{\"Name\":\"APITRADINGACCOUNTTRANSACTIONS\",\"Version\":\"1.0\",\"Data\":{");
-            dataString.Append("\"Columns\":[");
+            dataString.Append("\"StartDate\":\"");
+            dataString.Append(startDate.ToString("yyyy-MM-dd"));
+            dataString.Append("\",\"EndDate\":\"");
+            dataString.Append(endDate.ToString("yyyy-MM-dd"));
+            dataString.Append("\",\"AccountNumber\":\"");
+            dataString.Append(accountNumber);
+            dataString.Append("\",\"Columns\":[");
             
             foreach (Schema.Portfolio.TradingAccountTransaction column in Columns) {
                 dataString.Append("\"");

@@ -137,14 +137,13 @@ namespace Obnono.DataServices.API.Web.PortfolioManagement
         public string GenerateValuationReport(string accountNumber, DateTime asAtDate, ReportFormat format, string template)
         {
             var message = CreateMessageFor("Reports");
-            // Only one date is sent, as AsAtDate. A null template falls back to "ActivityReport",
-            // the same default as the activity report.
+            // Only one date is sent, as AsAtDate. A null template falls back to "ValuationReport".
             var sb = new StringBuilder(@"{""Name"":""APIREPORTVALUATION"",""Version"":""1.0"",""Data"":{")
                 .AppendFormat(@"""AccountNumber"":""{0}"",", JsonEscape(accountNumber))
                 .AppendFormat(CultureInfo.InvariantCulture, @"""AsAtDate"":""{0:yyyy-MM-dd}"",", asAtDate)
                 .AppendFormat(@"""Format"":""{0}"",", format)
                 .AppendFormat(@"""Timeout"":""{0}"",", StandardTimeout)
-                .AppendFormat(@"""Template"":""{0}""", JsonEscape(template ?? "ActivityReport"))
+                .AppendFormat(@"""Template"":""{0}""", JsonEscape(template ?? "ValuationReport"))
                 .Append("}}");
             message.Message = sb.ToString();
             return Execute(message);
