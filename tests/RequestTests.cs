@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Threading;
 using System.Xml.Linq;
 using Newtonsoft.Json.Linq;
 using Obnono.DataServices.API.Web;
@@ -64,6 +66,7 @@ namespace Obnono.DataServices.Tests
         {
             Assert.Equal(Echo("StockTicker", "APISTOCKTICKER", "{'WatchList':'ASX20'}"),
                 _library.Get<StockTicker>().GetTickerData("ASX20"));
+            Assert.Equal("My \"top\" list", (string)JObject.Parse(_library.Get<StockTicker>().GetTickerData("My \"top\" list"))["Data"]["WatchList"]);
         }
 
         [Fact]
@@ -83,6 +86,10 @@ namespace Obnono.DataServices.Tests
                 sales.GetSalesBySymbol("BHP", To));
             Assert.Equal(Echo("SecuritiesInformation", "APICOURSEOFSALES", "{'Symbol':'BHP','Date':'2024-03-05','MaxCount':50,'Columns':['SymbolCode','Price']}"),
                 sales.GetSalesBySymbol("BHP", To, 50));
+            foreach (var reply in new[] { sales.GetSalesBySymbol("BHP \"A\""), sales.GetSalesBySymbol("BHP \"A\"", To), sales.GetSalesBySymbol("BHP \"A\"", To, 50) })
+            {
+                Assert.Equal("BHP \"A\"", (string)JObject.Parse(reply)["Data"]["Symbol"]);
+            }
         }
 
         [Fact]
@@ -122,6 +129,17 @@ namespace Obnono.DataServices.Tests
                 bourse.GetOptionsList("BHP"));
             Assert.Equal(Echo("BourseData", "APIBOURSEEQUITYDETAIL", "{'Symbol':'BHP','StartDate':'2024-01-31','EndDate':'2024-03-05'}"),
                 bourse.GetEquityDetail("BHP", From, To));
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("th-TH");
+            try
+            {
+                Assert.Equal(Echo("BourseData", "APIBOURSEEQUITYDETAIL", "{'Symbol':'BHP','StartDate':'2024-01-31','EndDate':'2024-03-05'}"),
+                    bourse.GetEquityDetail("BHP", From, To));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
             Assert.Equal(Echo("BourseData", "APIBOURSEDATAQUOTE", "{'Symbols':['BHP','RIO']}"),
                 bourse.GetDataQuote(new List<string> { "BHP", "RIO" }));
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 
 namespace Obnono.DataServices.API.Web.BourseData
@@ -68,10 +69,10 @@ namespace Obnono.DataServices.API.Web.BourseData
                     PublicKey = Library.EncryptedKey,
                     ApiKey = Library.ApiKey
                 };
-            // The dates are formatted as yyyy-MM-dd with the current culture, as Reporting's
-            // InvariantCulture is not passed here. The time of day and DateTimeKind are dropped.
+            // The dates are formatted as yyyy-MM-dd with InvariantCulture, as in Reporting. The time
+            // of day and DateTimeKind are dropped.
             // For example, 5 March 2024 14:00 becomes "2024-03-05".
-            message.Message = @"{""Name"":""APIBOURSEEQUITYDETAIL"",""Version"":""1.0"",""Data"":{""Symbol"":""" + JsonEscape(symbol) + @""",""StartDate"":""" + startDate.ToString("yyyy-MM-dd") + @""",""EndDate"":""" + endDate.ToString("yyyy-MM-dd") + @"""}}";
+            message.Message = @"{""Name"":""APIBOURSEEQUITYDETAIL"",""Version"":""1.0"",""Data"":{""Symbol"":""" + JsonEscape(symbol) + @""",""StartDate"":""" + startDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + @""",""EndDate"":""" + endDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + @"""}}";
             return Library.ExecuteClient(Formatter, message);
         }
 

@@ -21,8 +21,8 @@ namespace Obnono.DataServices.API.Web.FundamentalsData {
                 ApiKey = Library.ApiKey
             };
             
-            // The symbol is concatenated straight into the JSON text. No column list is sent.
-            message.Message = "{\"Name\":\"APIFUNDAMENTALS\",\"Version\":\"1.0\",\"Data\":{\"Symbol\":\"" + symbol + "\"}}";
+            // The symbol is JSON-escaped into the JSON text. No column list is sent.
+            message.Message = "{\"Name\":\"APIFUNDAMENTALS\",\"Version\":\"1.0\",\"Data\":{\"Symbol\":\"" + Securities.MarketDepth.JsonEscape(symbol) + "\"}}";
             return Library.ExecuteClient(Formatter, message);
         }
     }

@@ -21,11 +21,11 @@ namespace Obnono.DataServices.API.Web.PortfolioManagement {
             
             var dataString = new System.Text.StringBuilder("{\"Name\":\"APITRADINGACCOUNTTRANSACTIONS\",\"Version\":\"1.0\",\"Data\":{");
             dataString.Append("\"StartDate\":\"");
-            dataString.Append(startDate.ToString("yyyy-MM-dd"));
+            dataString.Append(startDate.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));
             dataString.Append("\",\"EndDate\":\"");
-            dataString.Append(endDate.ToString("yyyy-MM-dd"));
+            dataString.Append(endDate.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));
             dataString.Append("\",\"AccountNumber\":\"");
-            dataString.Append(accountNumber);
+            dataString.Append(Reporting.JsonEscape(accountNumber));
             dataString.Append("\",\"Columns\":[");
             
             foreach (Schema.Portfolio.TradingAccountTransaction column in Columns) {

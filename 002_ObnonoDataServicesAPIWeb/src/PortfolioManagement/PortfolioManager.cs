@@ -1,6 +1,7 @@
 namespace Obnono.DataServices.API.Web.PortfolioManagement
 {
     using System;
+    using System.Globalization;
     using System.Text;
     
     /// <summary>
@@ -24,7 +25,7 @@ namespace Obnono.DataServices.API.Web.PortfolioManagement
             requestData.Append("\"AsAtDate\":\"");
             // Only the date is sent, as yyyy-MM-dd; the time part is dropped, so 2015-03-31 14:00
             // becomes "2015-03-31".
-            requestData.Append(asAtDate.ToString("yyyy-MM-dd"));
+            requestData.Append(asAtDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             requestData.Append("\"");
             requestData.Append("}}");
 
@@ -40,11 +41,9 @@ namespace Obnono.DataServices.API.Web.PortfolioManagement
             StringBuilder requestData = new StringBuilder("{\"Name\":\"APIGETPORTFOLIOSIMPLEPERFORMANCE\",\"Version\":\"1.0\",\"Data\":{");
 
             requestData.Append("\"AsAtDate\":\"");
-            requestData.Append(asAtDate.ToString("yyyy-MM-dd"));
+            requestData.Append(asAtDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             requestData.Append("\",\"AccountNumber\":\"");
-            // The account number is appended as is, with no JSON escaping; a quote or backslash in
-            // it changes the request text.
-            requestData.Append(accountNumber);
+            requestData.Append(Reporting.JsonEscape(accountNumber));
             requestData.Append("\"}}");
 
             message.Message = requestData.ToString();
@@ -59,9 +58,9 @@ namespace Obnono.DataServices.API.Web.PortfolioManagement
             StringBuilder requestData = new StringBuilder("{\"Name\":\"APIGETTRADINGACCOUNTBALANCESNAPSHOT\",\"Version\":\"1.0\",\"Data\":{");
 
             requestData.Append("\"AsAtDate\":\"");
-            requestData.Append(asAtDate.ToString("yyyy-MM-dd"));
+            requestData.Append(asAtDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             requestData.Append("\",\"AccountNumber\":\"");
-            requestData.Append(accountNumber);
+            requestData.Append(Reporting.JsonEscape(accountNumber));
             requestData.Append("\"}}");
 
             message.Message = requestData.ToString();

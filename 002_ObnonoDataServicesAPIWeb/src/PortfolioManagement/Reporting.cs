@@ -170,9 +170,10 @@ namespace Obnono.DataServices.API.Web.PortfolioManagement
 
         /// <summary>
         /// The format specifier and the enum name are appended without escaping. Only the account
-        /// number, the template and the handle pass through here.
+        /// number, the template and the handle pass through here, and the account numbers of
+        /// PortfolioManager and AccountTransactions.
         /// </summary>
-        private static string JsonEscape(string value)
+        internal static string JsonEscape(string value)
         {
             if (value == null) return null;
             var builder = new StringBuilder(value.Length);

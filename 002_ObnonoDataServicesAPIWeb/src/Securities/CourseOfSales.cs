@@ -13,11 +13,11 @@ namespace Obnono.DataServices.API.Web.Securities {
         
         public string GetSalesBySymbol(string symbol) {
             // Every overload builds the same request by hand: a JSON envelope naming the
-            // APICOURSEOFSALES request, with the symbol appended as is.
+            // APICOURSEOFSALES request, with the symbol JSON-escaped.
             var message = CreateMessageFor("SecuritiesInformation");
             
             var dataString = new System.Text.StringBuilder("{\"Name\":\"APICOURSEOFSALES\",\"Version\":\"1.0\",\"Data\":{\"Symbol\":\"");
-            dataString.Append(symbol);
+            dataString.Append(MarketDepth.JsonEscape(symbol));
             dataString.Append("\",\"Columns\":[");
             
             foreach (Schema.Securities.CourseOfSalesColumns column in Columns) {
@@ -47,11 +47,11 @@ namespace Obnono.DataServices.API.Web.Securities {
             var message = CreateMessageFor("SecuritiesInformation");
             
             var dataString = new System.Text.StringBuilder("{\"Name\":\"APICOURSEOFSALES\",\"Version\":\"1.0\",\"Data\":{\"Symbol\":\"");
-            dataString.Append(symbol);
+            dataString.Append(MarketDepth.JsonEscape(symbol));
             dataString.Append("\",\"Date\":\"");
             // The date is written as year-month-day with dashes, so 5 March 2024 becomes
             // "2024-03-05".
-            dataString.Append(date.ToString("yyyy-MM-dd"));
+            dataString.Append(date.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));
             dataString.Append("\",\"Columns\":[");
             
             foreach (Schema.Securities.CourseOfSalesColumns column in Columns) {
@@ -74,9 +74,9 @@ namespace Obnono.DataServices.API.Web.Securities {
             var message = CreateMessageFor("SecuritiesInformation");
             
             var dataString = new System.Text.StringBuilder("{\"Name\":\"APICOURSEOFSALES\",\"Version\":\"1.0\",\"Data\":{\"Symbol\":\"");
-            dataString.Append(symbol);
+            dataString.Append(MarketDepth.JsonEscape(symbol));
             dataString.Append("\",\"Date\":\"");
-            dataString.Append(date.ToString("yyyy-MM-dd"));
+            dataString.Append(date.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));
             // MaxCount is written as a bare JSON number, with no quotes.
             dataString.Append("\",\"MaxCount\":");
             dataString.Append(maxCount);

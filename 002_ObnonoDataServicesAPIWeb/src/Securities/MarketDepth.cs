@@ -57,7 +57,7 @@ namespace Obnono.DataServices.API.Web.Securities
             return Library.ExecuteClient(Formatter, message);
         }
 
-        private static string JsonEscape(string value)
+        internal static string JsonEscape(string value)
         {
             if (value == null) return null;
             var builder = new StringBuilder(value.Length);

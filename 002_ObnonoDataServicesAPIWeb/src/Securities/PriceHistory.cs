@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Obnono.DataServices.API.DTO;
 
@@ -20,13 +21,13 @@ namespace Obnono.DataServices.API.Web.Securities {
 
             var dataString = new System.Text.StringBuilder("{\"Name\":\"APIPRICEHISTORY\",\"Version\":\"1.0\",\"Data\":{");
             dataString.Append("\"SymbolCode\":\"");
-            dataString.Append(symbol);
+            dataString.Append(MarketDepth.JsonEscape(symbol));
             // The key is spelled "Periodicy" in the request. The value here is fixed to Daily.
             dataString.Append("\",\"Periodicy\":\"Daily\",\"DateFrom\":\"");
             // Both dates use the year-month-day format, for example "2024-01-31".
-            dataString.Append(dateFrom.ToString("yyyy-MM-dd"));
+            dataString.Append(dateFrom.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             dataString.Append("\",\"DateTo\":\"");
-            dataString.Append(dateTo.ToString("yyyy-MM-dd"));
+            dataString.Append(dateTo.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             // HistoryAmount is a bare number, followed by a comma so that Columns comes next.
             dataString.Append("\",\"HistoryAmount\":");
             dataString.Append(historyAmount);
@@ -58,7 +59,7 @@ namespace Obnono.DataServices.API.Web.Securities {
             
             var dataString = new System.Text.StringBuilder("{\"Name\":\"APIPRICEHISTORY\",\"Version\":\"1.0\",\"Data\":{");
             dataString.Append("\"SymbolCode\":\"");
-            dataString.Append(symbol);
+            dataString.Append(MarketDepth.JsonEscape(symbol));
             
             // Trade requests carry no date range and no HistoryAmount, only the symbol, Periodicy
             // "Trade" and the columns.

@@ -15,7 +15,7 @@ namespace Obnono.DataServices.API.Web.Securities {
             var message = new DataMessage {PluginName = "SecuritiesInformation", HttpSessionId = Library.HttpSessionId, PublicKey = Library.EncryptedKey, ApiKey = Library.ApiKey};
             
             var dataString = new StringBuilder("{\"Name\":\"APISECURITIESINFORMATION\",\"Version\":\"1.0\",\"Data\":{\"Symbol\":\"");
-            dataString.Append(symbol);
+            dataString.Append(MarketDepth.JsonEscape(symbol));
             dataString.Append("\",\"Columns\":[");
             
             foreach (Schema.Securities.SecuritiesInformationColumns column in Columns) {
@@ -45,11 +45,11 @@ namespace Obnono.DataServices.API.Web.Securities {
             
             var dataString = new System.Text.StringBuilder("{\"Name\":\"APISECURITIESINFORMATION\",\"Version\":\"1.0\",\"Data\":{\"Symbols\":[");
             
-            // Each symbol is quoted and written as given. For ["A","B"] the output is
+            // Each symbol is JSON-escaped and quoted. For ["A","B"] the output is
             // "Symbols":["A","B"].
             foreach (string symbol in symbols) {
                 dataString.Append("\"");
-                dataString.Append(symbol);
+                dataString.Append(MarketDepth.JsonEscape(symbol));
                 dataString.Append("\",");
             }
             

@@ -35,7 +35,7 @@ namespace Obnono.DataServices.API.Web.Securities
             // Only the symbol and the flag are sent. This request has no column selection.
             var dataString = new System.Text.StringBuilder("{\"Name\":\"APISTOCKQUOTE\",\"Version\":\"1.0\",\"Data\":");
             dataString.Append("{\"Symbol\":\"");
-            dataString.Append(symbol);
+            dataString.Append(MarketDepth.JsonEscape(symbol));
             dataString.Append("\",");
             // ShowData is always sent as true.
             dataString.Append("\"ShowData\":true");

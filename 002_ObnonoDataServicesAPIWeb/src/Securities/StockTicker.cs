@@ -30,10 +30,10 @@ namespace Obnono.DataServices.API.Web.Securities {
                 ApiKey = Library.ApiKey
             };
             
-            // The watch-list name is the only data field, and it is appended as is between quotes.
+            // The watch-list name is the only data field, and it is JSON-escaped between quotes.
             var dataString = new System.Text.StringBuilder("{\"Name\":\"APISTOCKTICKER\",\"Version\":\"1.0\",\"Data\":");
             dataString.Append("{\"WatchList\":\"");
-            dataString.Append(watchListType);
+            dataString.Append(MarketDepth.JsonEscape(watchListType));
             dataString.Append("\"");
             dataString.Append("}}");
             message.Message = dataString.ToString();
