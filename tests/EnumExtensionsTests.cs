@@ -19,6 +19,8 @@ namespace Obnono.DataServices.Tests
             Assert.Equal(WatchListColumns.Description, EnumExtensions.ValueFromDescription("SecurityDescription", WatchListColumns.Code));
             Assert.Equal(ReportFormat.CSV, EnumExtensions.ValueFromDescription<ReportFormat>("CSV"));
             Assert.Equal("[TSymbolSourceId.ssrcAsx]", SymbolSourceId.Asx.EnumValue());
+            Assert.All(Enum.GetValues(typeof(SymbolSourceId)).Cast<SymbolSourceId>(), id => Assert.Equal("[TSymbolSourceId." + id.Description() + "]", id.EnumValue()));
+            Assert.Equal("[TNewsSourceId.nsrcAapCom]", MarketNewsSourceEnumeration.AapCom.EnumValue());
             Assert.Equal(new[] { "Accounts", "Orders" }, OrderColumns.AccountCode.TableName().OrderBy(name => name));
             Assert.Equal(new[] { "PDF", "HTML", "CSV", "XLSX" }, EnumExtensions.GetAllColumns<ReportFormat>());
             Assert.Equal(new[] { "AccountCode", "AccountId", "Name", "AccountSearchKey1", "AccountSearchKey2", "Surname", "AccountHIN" },

@@ -17,10 +17,7 @@ namespace Obnono.DataServices.API.Web.Schema
         [EnumValue("[TNewsSourceId.nsrcSfe]")]
         Sfe,
 
-        /// <summary>
-        /// Unlike the other members, this code has nothing after the dot.
-        /// </summary>
-        [EnumValue("[TNewsSourceId.]")]
+        [EnumValue("[TNewsSourceId.nsrcAapCom]")]
         AapCom,
 
         [EnumValue("[TNewsSourceId.nsrcAapFin]")]

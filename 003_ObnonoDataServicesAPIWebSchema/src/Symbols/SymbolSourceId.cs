@@ -27,12 +27,8 @@ namespace Obnono.DataServices.API.Web.Schema.Symbols
 		[EnumValue("[TSymbolSourceId.ssrcAsxRealtimeEquities]")]
 		AsxRealtimeEquities = 3,
 
-		/// <summary>
-		/// This EnumValue has no member name after the type prefix, unlike its Description, so a
-		/// lookup by EnumValue cannot tell it apart from other members with the same text.
-		/// </summary>
 		[Description("ssrcAsxRealtimeWarrants")]
-		[EnumValue("[TSymbolSourceId.]")]
+		[EnumValue("[TSymbolSourceId.ssrcAsxRealtimeWarrants]")]
 		AsxRealtimeWarrants = 4,
 
 		[Description("ssrcAsxRealtimeETOptions")]
@@ -47,12 +43,8 @@ namespace Obnono.DataServices.API.Web.Schema.Symbols
 		[EnumValue("[TSymbolSourceId.ssrcAsxReference]")]
 		AsxReference = 7,
 
-		/// <summary>
-		/// This EnumValue also has an empty member name after the prefix and holds the same text as
-		/// AsxRealtimeWarrants, so a reverse lookup by EnumValue finds two matches.
-		/// </summary>
 		[Description("ssrcAsxReferenceEquitiesNonWs")]
-		[EnumValue("[TSymbolSourceId.]")]
+		[EnumValue("[TSymbolSourceId.ssrcAsxReferenceEquitiesNonWs]")]
 		AsxReferenceEquitiesNonWs = 8,
 
 		[Description("ssrcAsxReferenceEquitiesWs")]
