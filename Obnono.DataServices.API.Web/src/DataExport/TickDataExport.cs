@@ -15,7 +15,7 @@ namespace Obnono.DataServices.API.Web.DataExport
         /// <summary>
         /// The Unix epoch expressed in .NET ticks. 1 tick is 100 ns, so 10,000 ticks make 1 ms.
         /// </summary>
-        private static readonly long DatetimeMinTimeTicks = (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks;
+        private static readonly long UnixEpochTicks = (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks;
 
         /// <summary>
         /// Constructor used for internal purposes only
@@ -54,15 +54,15 @@ namespace Obnono.DataServices.API.Web.DataExport
             sb.Append("]");
             sb.Append(@",""StartDate"":""\/Date(");
             // This converts to UTC first, then to milliseconds since the epoch. For example,
-            // 1970-01-02 00:00 UTC becomes 864000000 ticks / 10000 = 86400000. Integer division
+            // 1970-01-02 00:00 UTC becomes 864000000000 ticks / 10000 = 86400000. Integer division
             // drops any sub-millisecond part. A local-kind or unspecified date is shifted by the
             // machine's UTC offset.
-            sb.Append((startDate.ToUniversalTime().Ticks - DatetimeMinTimeTicks) / 10000);
+            sb.Append((startDate.ToUniversalTime().Ticks - UnixEpochTicks) / TimeSpan.TicksPerMillisecond);
             // The \/Date(ms)\/ form is the WCF DataContractJsonSerializer date format. The escaped
             // slashes are sent literally.
             sb.Append(@")\/""");
             sb.Append(@",""EndDate"":""\/Date(");
-            sb.Append((endDate.ToUniversalTime().Ticks - DatetimeMinTimeTicks) / 10000);
+            sb.Append((endDate.ToUniversalTime().Ticks - UnixEpochTicks) / TimeSpan.TicksPerMillisecond);
             sb.Append(@")\/""");
             sb.Append(@",""Columns"":[");
             foreach (var column in Columns)
