@@ -62,30 +62,29 @@ namespace Obnono.DataServices.API.Web.Api {
         
         public event PropertyChangedEventHandler PropertyChanged {
             add {
-                PropertyChangedEventHandler PropertyChangedEventCopy = PropertyChangedEvent;
-                PropertyChangedEventHandler PropertyChangedEventCopy2;
+                PropertyChangedEventHandler current = PropertyChangedEvent;
+                PropertyChangedEventHandler expected;
                 do {
-                    PropertyChangedEventCopy2 = PropertyChangedEventCopy;
-                    PropertyChangedEventHandler PropertyChangedEventCopy3 = ((PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEventCopy2, value)));
-                    PropertyChangedEventCopy = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, PropertyChangedEventCopy3, PropertyChangedEventCopy2);
+                    expected = current;
+                    PropertyChangedEventHandler updated = ((PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, updated, expected);
                 }
-                    while ((PropertyChangedEventCopy != PropertyChangedEventCopy2));
+                    while ((current != expected));
             }
             remove {
-                PropertyChangedEventHandler PropertyChangedEventCopy = PropertyChangedEvent;
-                PropertyChangedEventHandler PropertyChangedEventCopy2;
+                PropertyChangedEventHandler current = PropertyChangedEvent;
+                PropertyChangedEventHandler expected;
                 do {
-                    PropertyChangedEventCopy2 = PropertyChangedEventCopy;
-                    PropertyChangedEventHandler PropertyChangedEventCopy3 = ((PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEventCopy2, value)));
-                    PropertyChangedEventCopy = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, PropertyChangedEventCopy3, PropertyChangedEventCopy2);
+                    expected = current;
+                    PropertyChangedEventHandler updated = ((PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, updated, expected);
                 }
-                    while ((PropertyChangedEventCopy != PropertyChangedEventCopy2));
+                    while ((current != expected));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged;
-            propertyChanged = this.PropertyChangedEvent;
+            PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }

@@ -122,24 +122,24 @@ namespace Obnono.DataServices.API.Web.Api {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventCopy = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventCopy2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    PropertyChangedEventCopy2 = PropertyChangedEventCopy;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventCopy3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEventCopy2, value)));
-                    PropertyChangedEventCopy = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEventCopy3, PropertyChangedEventCopy2);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
                 }
-                    while ((PropertyChangedEventCopy != PropertyChangedEventCopy2));
+                    while ((current != expected));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventCopy = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventCopy2;
+                System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    PropertyChangedEventCopy2 = PropertyChangedEventCopy;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventCopy3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEventCopy2, value)));
-                    PropertyChangedEventCopy = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEventCopy3, PropertyChangedEventCopy2);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
                 }
-                    while ((PropertyChangedEventCopy != PropertyChangedEventCopy2));
+                    while ((current != expected));
             }
         }
         
