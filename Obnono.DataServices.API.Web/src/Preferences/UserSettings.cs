@@ -17,9 +17,7 @@ namespace Obnono.DataServices.API.Web.Preferences
         {
             var message = CreateMessageFor("UserSettings");
             // This request has no arguments, so Data is an empty object.
-            var sb = new StringBuilder(@"{""Name"":""APIGETUSERSETTINGS"",""Version"":""1.0"",""Data"":{}}");
-
-            message.Message = sb.ToString();
+            message.Message = @"{""Name"":""APIGETUSERSETTINGS"",""Version"":""1.0"",""Data"":{}}";
             return Execute(message);
         }
 
