@@ -127,13 +127,13 @@ namespace Obnono.DataServices.API.Web.Schema
 			// The body runs only when the sequence is enumerated, and a member with no Table
 			// attribute yields an empty sequence.
 			if ((attributes != null) && (attributes.Count > 0))
-				{
+			{
 				foreach (var name in attributes.Select(attribute => attribute.Name))
-						{
+				{
 					yield return name;
 				}
-					}
-				}
+			}
+		}
 
 		/// <summary>
 		/// Returns the EnumValue attribute value if it exists.  Otherwise returns string.empty.
@@ -184,7 +184,7 @@ namespace Obnono.DataServices.API.Web.Schema
 		public static string[] GetAllColumnsForTableNamed<T>(string tableName)
 		{
 			if (!typeof(T).IsEnum)
-				{
+			{
 				throw new InvalidOperationException();
 			}
 
